@@ -1,0 +1,6 @@
+namespace Veltavik.BriteRel.Server.Models.Dtos.Usuario
+{
+    public class UsuarioDto
+    {
+    }
+}

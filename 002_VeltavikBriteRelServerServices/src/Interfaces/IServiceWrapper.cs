@@ -1,0 +1,8 @@
+namespace Veltavik.BriteRel.Server.Services.Interfaces
+{
+    public interface IServiceWrapper
+    {
+        IUsuarioService UsuarioService { get; }
+
+    }
+}
