@@ -1,0 +1,7 @@
+namespace Veltavik.BriteRel.Server.Repository.Interfaces
+{
+    public interface IRepositoryWrapper
+    {
+        IUsuarioRepository UsuarioRepository { get; }
+    }
+}
