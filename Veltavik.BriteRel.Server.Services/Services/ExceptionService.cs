@@ -6,8 +6,7 @@ namespace Veltavik.BriteRel.Server.Services.Services
     {
         public static void Message(string message)
         {
-            var inner = new Exception("internal");
-            throw new Exception(message, inner);
+            throw new Exception(message, new Exception("internal"));
         }
     }
 }
